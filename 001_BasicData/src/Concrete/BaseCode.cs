@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using BasicData.Abstract;
 using System.Data.Entity;
-using System.Data.SqlClient;
 
 namespace BasicData.Concrete
 {
@@ -42,7 +41,7 @@ namespace BasicData.Concrete
         {
             // Marking the whole entry Modified writes every column. Any property the caller left
             // null overwrites the stored value with null.
-            _context.Entry(entity).State = System.Data.EntityState.Modified;
+            _context.Entry(entity).State = System.Data.Entity.EntityState.Modified;
             return _context.SaveChanges();
         }
 
@@ -83,7 +82,7 @@ namespace BasicData.Concrete
 
         public int UpdateCurrencies(prilavel_Currencies entity)
         {
-            _context.Entry(entity).State = System.Data.EntityState.Modified;
+            _context.Entry(entity).State = System.Data.Entity.EntityState.Modified;
             return _context.SaveChanges();
         }
 
@@ -111,14 +110,14 @@ namespace BasicData.Concrete
             {
                 if (entity.Id > 0)
                 {
-                    _context.Entry(entity).State = System.Data.EntityState.Modified;
+                    _context.Entry(entity).State = System.Data.Entity.EntityState.Modified;
                 }
                 else
                 {
                     // Cid is set only on new rows. Existing rows keep the Cid they arrived with,
                     // even if it differs from id.
                     entity.Cid = id;
-                    _context.Entry(entity).State = System.Data.EntityState.Added;
+                    _context.Entry(entity).State = System.Data.Entity.EntityState.Added;
                 }
             }
             return _context.SaveChanges();
@@ -132,11 +131,8 @@ namespace BasicData.Concrete
         public int BatchDeleteCurrenciesRate(int id)
         {
             // The id is passed as a parameter, not spliced into the SQL text.
-            var sql = "delete from prilavel_CurrenciesRate where Cid = @id";
-            SqlParameter[] parameters = {
-					new SqlParameter("@id", id)
-					};
-            return _context.Database.ExecuteSqlCommand(sql, parameters);
+            var sql = "delete from prilavel_CurrenciesRate where Cid = @p0";
+            return _context.Database.ExecuteSqlCommand(sql, id);
         }
         #endregion
 
@@ -160,7 +156,7 @@ namespace BasicData.Concrete
 
         public int UpdateVoucherType(prilavel_VoucherType entity)
         {
-            _context.Entry(entity).State = System.Data.EntityState.Modified;
+            _context.Entry(entity).State = System.Data.Entity.EntityState.Modified;
             return _context.SaveChanges();
         }
 
@@ -192,7 +188,7 @@ namespace BasicData.Concrete
 
         public int UpdateDepartment(prilavel_Department entity)
         {
-            _context.Entry(entity).State = System.Data.EntityState.Modified;
+            _context.Entry(entity).State = System.Data.Entity.EntityState.Modified;
             return _context.SaveChanges();
         }
 
@@ -224,7 +220,7 @@ namespace BasicData.Concrete
 
         public int UpdateStaffType(prilavel_StaffType entity)
         {
-            _context.Entry(entity).State = System.Data.EntityState.Modified;
+            _context.Entry(entity).State = System.Data.Entity.EntityState.Modified;
             return _context.SaveChanges();
         }
 
@@ -256,7 +252,7 @@ namespace BasicData.Concrete
 
         public int UpdateStaff(prilavel_Staff entity)
         {
-            _context.Entry(entity).State = System.Data.EntityState.Modified;
+            _context.Entry(entity).State = System.Data.Entity.EntityState.Modified;
             return _context.SaveChanges();
         }
 
@@ -301,7 +297,7 @@ namespace BasicData.Concrete
 
         public int UpdateArea(prilavel_Area entity)
         {
-            _context.Entry(entity).State = System.Data.EntityState.Modified;
+            _context.Entry(entity).State = System.Data.Entity.EntityState.Modified;
             return _context.SaveChanges();
         }
 
@@ -333,7 +329,7 @@ namespace BasicData.Concrete
 
         public int UpdateUnitType(prilavel_UnitType entity)
         {
-            _context.Entry(entity).State = System.Data.EntityState.Modified;
+            _context.Entry(entity).State = System.Data.Entity.EntityState.Modified;
             return _context.SaveChanges();
         }
 
@@ -365,7 +361,7 @@ namespace BasicData.Concrete
 
         public int UpdateSupplierAndCustomer(prilavel_SupplierAndCustomer entity)
         {
-            _context.Entry(entity).State = System.Data.EntityState.Modified;
+            _context.Entry(entity).State = System.Data.Entity.EntityState.Modified;
             return _context.SaveChanges();
         }
 
@@ -397,7 +393,7 @@ namespace BasicData.Concrete
 
         public int UpdatePaymentMode(prilavel_PaymentMode entity)
         {
-            _context.Entry(entity).State = System.Data.EntityState.Modified;
+            _context.Entry(entity).State = System.Data.Entity.EntityState.Modified;
             return _context.SaveChanges();
         }
 
@@ -429,7 +425,7 @@ namespace BasicData.Concrete
 
         public int UpdatePaymentTerm(prilavel_PaymentTerm entity)
         {
-            _context.Entry(entity).State = System.Data.EntityState.Modified;
+            _context.Entry(entity).State = System.Data.Entity.EntityState.Modified;
             return _context.SaveChanges();
         }
 
@@ -461,7 +457,7 @@ namespace BasicData.Concrete
 
         public int UpdateFixedAssetsType(prilavel_FixedAssetsType entity)
         {
-            _context.Entry(entity).State = System.Data.EntityState.Modified;
+            _context.Entry(entity).State = System.Data.Entity.EntityState.Modified;
             return _context.SaveChanges();
         }
 
@@ -493,7 +489,7 @@ namespace BasicData.Concrete
 
         public int UpdateFixedAssetsMode(prilavel_FixedAssetsMode entity)
         {
-            _context.Entry(entity).State = System.Data.EntityState.Modified;
+            _context.Entry(entity).State = System.Data.Entity.EntityState.Modified;
             return _context.SaveChanges();
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BasicData.Abstract;
-using System.Data.SqlClient;
 
 namespace BasicData.Concrete
 {
@@ -37,7 +36,7 @@ namespace BasicData.Concrete
 
         public int UpdateBill(prilavel_Bill entity)
         {
-            _context.Entry(entity).State = System.Data.EntityState.Modified;
+            _context.Entry(entity).State = System.Data.Entity.EntityState.Modified;
             return _context.SaveChanges();
         }
 
@@ -77,16 +76,16 @@ namespace BasicData.Concrete
                 // Only inserted lines are bound to bill id. Updated lines keep the BillId they
                 // carry.
                 entity.BillId = id;
-                _context.Entry(entity).State = System.Data.EntityState.Added;
+                _context.Entry(entity).State = System.Data.Entity.EntityState.Added;
             }
             foreach (prilavel_BillDetailed entity in deleted)
             {
-                _context.Entry(entity).State = System.Data.EntityState.Deleted;
+                _context.Entry(entity).State = System.Data.Entity.EntityState.Deleted;
             }
             foreach (prilavel_BillDetailed entity in updated)
             {
                 if (entity.Sum != null) entity.Sum = CastJe(entity.Sum);
-                _context.Entry(entity).State = System.Data.EntityState.Modified;
+                _context.Entry(entity).State = System.Data.Entity.EntityState.Modified;
             }
             return _context.SaveChanges();
         }
@@ -121,11 +120,8 @@ namespace BasicData.Concrete
         /// </summary>
         public int BatchDeleteBillDetailed(int id)
         {
-            var sql = "delete from prilavel_BillDetailed where BillId = @id";
-            SqlParameter[] parameters = {
-					new SqlParameter("@id", id)
-					};
-            return _context.Database.ExecuteSqlCommand(sql, parameters);
+            var sql = "delete from prilavel_BillDetailed where BillId = @p0";
+            return _context.Database.ExecuteSqlCommand(sql, id);
         }
         #endregion
 

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using BasicData.Abstract;
 using System.Transactions;
 using System.Data;
+using System.Data.Entity;
 using System.Linq.Expressions;
 
 namespace BasicData.Concrete

@@ -2,6 +2,7 @@
 
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Entity;
 using BasicData.Abstract;
 
 #endregion

@@ -228,6 +228,7 @@ namespace BasicData.Concrete
             // credit.
             sqlKey.Enqueue("INSERT INTO [prilavel_Voucher] ([VoucherTypeCode],[CreateDate],[AttachNum],[DebitTotal],[CreditTotal],[Manager],[Accounting],[CheckId],[Cashier],[OpId],[Source],[ZtId]) VALUES (N'记',{ts '2014-01-03 00:00:00.000'},0,2800.00,2800.00,NULL,NULL,NULL,NULL,10,N'手动凭证',4);");
             sqlKey.Enqueue("INSERT INTO [prilavel_Voucher] ([VoucherTypeCode],[CreateDate],[AttachNum],[DebitTotal],[CreditTotal],[Manager],[Accounting],[CheckId],[Cashier],[OpId],[Source],[ZtId]) VALUES (N'记',{ts '2014-01-03 00:00:00.000'},0,3500.00,3500.00,NULL,NULL,NULL,NULL,10,N'手动凭证',4);");
+            sqlKey.Enqueue("INSERT INTO [prilavel_Voucher] ([VoucherTypeCode],[CreateDate],[AttachNum],[DebitTotal],[CreditTotal],[Manager],[Accounting],[CheckId],[Cashier],[OpId],[Source],[ZtId]) VALUES (N'付',{ts '2014-01-03 00:00:00.000'},0,5850.00,5850.00,NULL,NULL,NULL,NULL,10,N'手动凭证',4);");
             sqlKey.Enqueue("INSERT INTO [prilavel_Voucher] ([VoucherTypeCode],[CreateDate],[AttachNum],[DebitTotal],[CreditTotal],[Manager],[Accounting],[CheckId],[Cashier],[OpId],[Source],[ZtId]) VALUES (N'收',{ts '2014-01-04 00:00:00.000'},0,17000.00,17000.00,NULL,NULL,NULL,NULL,10,N'手动凭证',4);");
             sqlKey.Enqueue("INSERT INTO [prilavel_Voucher] ([VoucherTypeCode],[CreateDate],[AttachNum],[DebitTotal],[CreditTotal],[Manager],[Accounting],[CheckId],[Cashier],[OpId],[Source],[ZtId]) VALUES (N'付',{ts '2014-01-13 00:00:00.000'},0,5800.00,5800.00,NULL,NULL,10,NULL,10,N'手动凭证',4);");
 
@@ -270,7 +271,7 @@ namespace BasicData.Concrete
             sqlKey.Enqueue("INSERT INTO [prilavel_WageProject] ([Name],[Type],[Length],[Decimal],[ZtId]) VALUES (N'上次扣零',N'数字',N'12',N'2',1);");
             sqlKey.Enqueue("INSERT INTO [prilavel_WageProject] ([Name],[Type],[Length],[Decimal],[ZtId]) VALUES (N'工龄',N'数字',N'12',N'2',1);");
             sqlKey.Enqueue("INSERT INTO [prilavel_WageProject] ([Name],[Type],[Length],[Decimal],[ZtId]) VALUES (N'工资账号',N'文本',N'20',NULL,1);");
-            sqlKey.Enqueue("INSERT INTO [prilavel_WageProject] ([Name],[Type],[Length],[Decimal],[ZtId]) VALUES (N'工资账号',N'文本',N'20',NULL,1);");
+            sqlKey.Enqueue("INSERT INTO [prilavel_WageProject] ([Name],[Type],[Length],[Decimal],[ZtId]) VALUES (N'基本工资',N'数字',N'12',N'2',1);");
             sqlKey.Enqueue("INSERT INTO [prilavel_WageProject] ([Name],[Type],[Length],[Decimal],[ZtId]) VALUES (N'物价补贴',N'数字',N'12',N'2',1);");
             sqlKey.Enqueue("INSERT INTO [prilavel_WageProject] ([Name],[Type],[Length],[Decimal],[ZtId]) VALUES (N'岗位津贴',N'数字',N'12',N'2',1);");
             sqlKey.Enqueue("INSERT INTO [prilavel_WageProject] ([Name],[Type],[Length],[Decimal],[ZtId]) VALUES (N'交通费',N'数字',N'12',N'2',1);");
@@ -354,8 +355,8 @@ namespace BasicData.Concrete
             sqlKey.Enqueue("INSERT INTO [prilavel_WageProject] ([Name],[Type],[Length],[Decimal],[ZtId]) VALUES (N'病假扣款',N'数字',N'12',N'0',2);");
             sqlKey.Enqueue("INSERT INTO [prilavel_WageProject] ([Name],[Type],[Length],[Decimal],[ZtId]) VALUES (N'代扣税额',N'数字',N'12',N'2',2);");
             sqlKey.Enqueue("INSERT INTO [prilavel_WageProject] ([Name],[Type],[Length],[Decimal],[ZtId]) VALUES (N'扣款合计',N'数字',N'12',N'2',2);");
-            sqlKey.Enqueue("INSERT INTO [prilavel_WageProject] ([Name],[Type],[Length],[Decimal],[ZtId]) VALUES (N'实发合计',N'数字',N'12',N'2',2);");
             sqlKey.Enqueue("INSERT INTO [prilavel_WageProject] ([Name],[Type],[Length],[Decimal],[ZtId]) VALUES (N'应发合计',N'数字',N'12',N'2',2);");
+            sqlKey.Enqueue("INSERT INTO [prilavel_WageProject] ([Name],[Type],[Length],[Decimal],[ZtId]) VALUES (N'实发合计',N'数字',N'12',N'2',2);");
 
             // The returned queue holds only statement text. Nothing here runs it, and nothing here
             // wraps it in a transaction.

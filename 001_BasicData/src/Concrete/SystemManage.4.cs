@@ -2,17 +2,8 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Text;
-using Common.Adapter;
 
 using BasicData.Abstract;
-using BasicData.Entity.DataSource;
-using BasicData.Entity.Information;
-using BasicData.Entity.Base;
-using BasicData.Entity.Auxiliary;
-using BasicData.Entity.System;
-using BasicData.Entity.Supply;
-using BasicData.Entity.DataBus;
-using BasicData.Entity.Channel;
 
 namespace BasicData.Concrete
 {
