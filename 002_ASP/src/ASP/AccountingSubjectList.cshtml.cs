@@ -13,49 +13,25 @@ namespace ASP
     using System.Web.WebPages;
     
     #line 2 "..\..\Views\BasicCode\AccountingSubjectList.cshtml"
-    using OnlineExam.Model.Enum;
     
     #line default
     #line hidden
-    using OnlineExam.Model.Model;
-    using OnlineExam.Model.QueryModel;
-    using OnlineExam.Model.ViewModel;
-    using OLExam.App_Start;
-    using OnlineExam.Model.ViewModel.Pagination;
-    using OnlineExam.Model.ViewModel.EasyUI;
-    using OnlineExam.Model.ViewModel.Permission;
-    using OnlineExam.Model.ViewModel.BasicCode;
-    using OnlineExam.Model.ViewModel.WorkFlow;
-    using OnlineExam.Model.ViewModel.BookReader;
-    using OnlineExam.Model.ViewModel.BookLend;
     
     #line 1 "..\..\Views\BasicCode\AccountingSubjectList.cshtml"
-    using OnlineExam.Model.Model.JXC;
     
     #line default
     #line hidden
-    using OnlineExam.Model.ViewModel.JXC;
     
     #line 1 "..\..\Views\BasicCode\AccountingSubjectList.cshtml"
-    using OnlineExam.Model.Model.Report;
     
     #line default
     #line hidden
-    using OnlineExam.Model.Model.Entity;
     
     
     #line 1 "..\..\Views\BasicCode\AccountingSubjectList.cshtml"
     
     #line default
     #line hidden
-    using OnlineExam.Model.Model.Report.Rows;
-    using OnlineExam.Model.ViewModel.Report;
-    using OnlineExam.Model.ViewModel.WorkFlow.Form;
-    using OnlineExam.Model.ViewModel.WorkFlow.WorkFlow;
-    using OnlineExam.Model.Model.JXC.Mould;
-    using OnlineExam.Model.Model.Commen;
-    using OnlineExam.Model.Model.avatarUrl;
-    using StringConst = OnlineExam.Model.Enum.StringConst;
     
     [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorGenerator", "2.0.0.0")]

@@ -17,7 +17,6 @@ namespace ASP
     
     #line default
     #line hidden
-    using WebGrease.Css.Extensions;
     
     #line 2 "..\..\Views\PayableManagement\Bill.cshtml"
     using OnlineExam.Models;

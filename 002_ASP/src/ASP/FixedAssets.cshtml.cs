@@ -24,7 +24,6 @@ namespace ASP
     using OnlineExam.Models;
     
     #line 1 "..\..\Views\FixedAssetsMangement\FixedAssets.cshtml"
-    using OnlineExam.Models.Application;
     
     #line default
     #line hidden

@@ -12,7 +12,6 @@ namespace ASP {
     using System.Web.Mvc.Ajax;
     using System.Web.Mvc.Html;
     using System.Web.SessionState;
-    using WebMatrix.Data;
     using System.Security.Principal;
     using System.Web.WebPages.Html;
     using System.Web.Optimization;

@@ -37,7 +37,6 @@ namespace ASP
     #line hidden
     
     #line 4 "..\..\Views\BasicCode\VoucherTypeModel.cshtml"
-    using OnlineExam.Common;
     
     #line default
     #line hidden

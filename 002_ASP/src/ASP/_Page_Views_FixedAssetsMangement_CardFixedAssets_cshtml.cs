@@ -27,7 +27,6 @@ namespace ASP
     #line hidden
     
     #line 18 "..\..\Views\FixedAssetsMangement\CardFixedAssets.cshtml"
-    using EquipmentManagement;
     
     #line default
     #line hidden
@@ -39,97 +38,81 @@ namespace ASP
     #line hidden
     
     #line 14 "..\..\Views\FixedAssetsMangement\CardFixedAssets.cshtml"
-    using OnlineExam.Models.BaseInfo;
     
     #line default
     #line hidden
     
     #line 13 "..\..\Views\FixedAssetsMangement\CardFixedAssets.cshtml"
-    using OnlineExam.Models.Common;
     
     #line default
     #line hidden
     
     #line 32 "..\..\Views\FixedAssetsMangement\CardFixedAssets.cshtml"
-    using OnlineExam.Models.Entity;
     
     #line default
     #line hidden
     
     #line 20 "..\..\Views\FixedAssetsMangement\CardFixedAssets.cshtml"
-    using OnlineExam.Models.Entity.Common;
     
     #line default
     #line hidden
     
     #line 29 "..\..\Views\FixedAssetsMangement\CardFixedAssets.cshtml"
-    using OnlineExam.Models.Entity.FixedAssetsMangement;
     
     #line default
     #line hidden
     
     #line 19 "..\..\Views\FixedAssetsMangement\CardFixedAssets.cshtml"
-    using OnlineExam.Models.Entity.RentalUnit;
     
     #line default
     #line hidden
     
     #line 27 "..\..\Views\FixedAssetsMangement\CardFixedAssets.cshtml"
-    using OnlineExam.Models.Entity.SupplyAdminister;
     
     #line default
     #line hidden
     
     #line 21 "..\..\Views\FixedAssetsMangement\CardFixedAssets.cshtml"
-    using OnlineExam.Models.Entity.System;
     
     #line default
     #line hidden
     
     #line 7 "..\..\Views\FixedAssetsMangement\CardFixedAssets.cshtml"
-    using OnlineExam.Models.Tools.BllAccessOperate;
     
     #line default
     #line hidden
     
     #line 6 "..\..\Views\FixedAssetsMangement\CardFixedAssets.cshtml"
-    using OnlineExam.Models.Tools.UserPerssion;
     
     #line default
     #line hidden
     
     #line 33 "..\..\Views\FixedAssetsMangement\CardFixedAssets.cshtml"
-    using OnlineExam.Models.Views;
     
     #line default
     #line hidden
     
     #line 37 "..\..\Views\FixedAssetsMangement\CardFixedAssets.cshtml"
-    using OnlineExam.Models.Views.FixedAssetsMangement;
     
     #line default
     #line hidden
     
     #line 36 "..\..\Views\FixedAssetsMangement\CardFixedAssets.cshtml"
-    using OnlineExam.Models.Views.RentalUnit;
     
     #line default
     #line hidden
     
     #line 34 "..\..\Views\FixedAssetsMangement\CardFixedAssets.cshtml"
-    using Calvalio.Sysmvc.Models.Views.Common;
     
     #line default
     #line hidden
     
     #line 31 "..\..\Views\FixedAssetsMangement\CardFixedAssets.cshtml"
-    using Calvalio.Sysmvc.Models.Views.Platform;
     
     #line default
     #line hidden
     
     #line 28 "..\..\Views\FixedAssetsMangement\CardFixedAssets.cshtml"
-    using Calvalio.Sysmvc.Models.Views.SupplyAdminister;
     
     #line default
     #line hidden
