@@ -18,6 +18,12 @@ namespace OnlineExam.Controllers
             get { return Session["User"] as User; }
         }
 
+        /// <summary>The signed-in user's account set</summary>
+        protected int ZtId
+        {
+            get { return CurrentUser.ZtId; }
+        }
+
         protected override void OnActionExecuting(ActionExecutingContext filterContext)
         {
             if (CurrentUser == null)
@@ -28,6 +34,45 @@ namespace OnlineExam.Controllers
         protected JsonResult Result(bool success, string msg)
         {
             return Json(new { success, msg });
+        }
+
+        /// <summary>The row with this id when it belongs to the user's account set, else null.</summary>
+        protected T Find<T>(int? id, Func<int, T> retrieve) where T : class
+        {
+            var row = id > 0 ? retrieve(id.Value) : null;
+            return row != null && OwnSet(row) ? row : null;
+        }
+
+        private bool OwnSet(object row)
+        {
+            var zt = row.GetType().GetProperty("ZtId");
+            return zt == null || (int?)zt.GetValue(row, null) == ZtId;
+        }
+
+        /// <summary>
+        /// Binds the posted form onto the stored row (a new one without id) of the user's set and
+        /// saves it; a column the form does not post keeps its stored value.
+        /// </summary>
+        protected JsonResult SaveForm<T>(int? id, Func<int, T> retrieve, Func<T, int> create, Func<T, int> update) where T : class, new()
+        {
+            var row = id > 0 ? Find(id, retrieve) : new T();
+            if (row == null) return Result(false, "记录不存在。");
+            TryUpdateModel(row, null, null, new[] { "Id", "ZtId" });
+            var zt = typeof(T).GetProperty("ZtId");
+            if (zt != null) zt.SetValue(row, ZtId, null);
+            return Save(() => { if (id > 0) update(row); else create(row); });
+        }
+
+        /// <summary>Deletes the row with this id when it belongs to the user's set.</summary>
+        protected JsonResult DeleteRow<T>(int id, Func<int, T> retrieve, Func<int, int> delete) where T : class
+        {
+            if (Find(id, retrieve) == null) return Result(false, "记录不存在。");
+            return Save(() => delete(id), "删除成功");
+        }
+
+        protected static string YesNo(bool? value)
+        {
+            return value == true ? "是" : "否";
         }
 
         /// <summary>Rows for a grid or combobox, also on GET.</summary>
