@@ -1,4 +1,5 @@
 using System.Web.Mvc;
+using BasicData.Concrete;
 
 namespace OnlineExam.Controllers
 {
@@ -7,6 +8,9 @@ namespace OnlineExam.Controllers
     /// </summary>
     public partial class PeriodSetController : BaseController
     {
+        private readonly BaseCode _baseCode = new BaseCode();
+        private readonly FixedAssetsMangement _fixedAssets = new FixedAssetsMangement();
+
         public ActionResult Index()
         {
             return View();
