@@ -54,7 +54,7 @@ WriteLiteral(@"
         <div class=""ysgl"">
             <ul>
                 <li><a href=""javascript:void(0)"" onclick=""openWin(true)""><img src=""/Images/105icon01.gif"" width=""36"" height=""33""><span>固定资产增加</span></a></li>
-                <li><a href=""javascript:void(0)"" onclick=""openWin(false)""><img src=""/images/105icon02.gif""><span>固定资产减少</span></a></li>
+                <li><a href=""javascript:void(0)"" onclick=""openWin(false)""><img src=""/Images/105icon02.gif""><span>固定资产减少</span></a></li>
             </ul>
         </div>
         <div class=""jth1""><img src=""/Images/101icon04.gif""></div>

@@ -7,6 +7,17 @@ namespace OnlineExam.Models
     [MetadataType(typeof(FixedAssetsMetadata))]
     public class FixedAssets : prilavel_FixedAssets
     {
+        public FixedAssets()
+        {
+        }
+
+        /// <summary>存储的卡片的副本（row 为 null 时为新卡片）</summary>
+        public FixedAssets(prilavel_FixedAssets row)
+        {
+            if (row == null) return;
+            foreach (var property in typeof(prilavel_FixedAssets).GetProperties())
+                property.SetValue(this, property.GetValue(row, null), null);
+        }
     }
 
     public class FixedAssetsMetadata
@@ -22,9 +33,9 @@ namespace OnlineExam.Models
         [Display(Name = "资产类别")] public object AssetType { get; set; }
         [Display(Name = "使用状况")] public object State { get; set; }
         [Display(Name = "增加方式")] public object AddMode { get; set; }
-        [Display(Name = "增加日期")] public object AddDate { get; set; }
+        [Display(Name = "增加日期"), DisplayFormat(DataFormatString = "{0:yyyy-MM-dd}")] public object AddDate { get; set; }
         [Display(Name = "减少方式")] public object SubMode { get; set; }
-        [Display(Name = "减少日期")] public object SubDate { get; set; }
+        [Display(Name = "减少日期"), DisplayFormat(DataFormatString = "{0:yyyy-MM-dd}")] public object SubDate { get; set; }
         [Display(Name = "使用部门")] public object Department { get; set; }
         [Display(Name = "折旧科目")] public object SubjectCode { get; set; }
         [Display(Name = "备注")] public object Remark { get; set; }
