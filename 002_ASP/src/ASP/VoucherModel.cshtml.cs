@@ -218,7 +218,9 @@ public override void Execute() {
             this.WriteLiteral("\r\n                        </td>\r\n" +
 "                        <td width=\"40%\" colspan=\"2\">\r\n" +
 "                            <h1 class=\"voucher_tit\">记账凭证</h1>\r\n" +
-"                            2015年第1期\r\n" +
+"                            ");
+            this.Write(ViewBag.Period);
+            this.WriteLiteral("\r\n" +
 "                        </td>\r\n" +
 "                        <td width=\"20%\">\r\n" +
 "                            附单据\r\n");

@@ -19,3 +19,8 @@ function openCheckout(close) {
     $('#' + id).dialog('open');
     $('iframe[name=' + id + ']').attr('src', '/GeneralLedgerMangement/' + (close ? 'FinalCheckout' : 'CancelCheckout'));
 }
+
+// 结账与取消结账的页面（win.js）保存后关闭对话框
+function cancelForm() {
+    $('#qmjz,#qxjz').dialog('close');
+}
