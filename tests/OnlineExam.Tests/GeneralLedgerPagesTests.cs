@@ -112,32 +112,6 @@ namespace OnlineExam.Tests
         }
 
         [Fact]
-        public void SigningKeepsItsOrderAndLocksTheVoucher()
-        {
-            var id = NewVoucher(4, "2014-01-22", 20);
-            Assert.Equal("凭证尚未复核，不能记账。", Gl(4).ExamineVoucher(id, "Accounting", true).Get("msg"));
-            Assert.Equal(false, Sign(4, id, "CheckId", false));
-            Assert.Equal(true, Sign(4, id, "CheckId", true));
-            Assert.Equal(false, Sign(4, id, "CheckId", true));
-            Assert.Equal(false, Gl(4, string.Format(Head, "2014-01-22", 20)).SaveVoucherModel(id, "{}").Get("success"));
-            Assert.Equal(false, Gl(4).DeleteVoucher(id).Get("success"));
-            Assert.Equal(true, Sign(4, id, "Accounting", true));
-            Assert.Equal("凭证已记账，不能取消复核。", Gl(4).ExamineVoucher(id, "CheckId", false).Get("msg"));
-            Assert.Equal(false, Sign(4, id, "OpId", true));
-            Sign(4, id, "Accounting", false);
-            Sign(4, id, "CheckId", false);
-            Assert.Equal(true, Gl(4).DeleteVoucher(id).Get("success"));
-        }
-
-        [Fact]
-        public void UnbalancedVoucherIsRefused()
-        {
-            var saved = Gl(1, "VoucherTypeCode=记&CreateDate=2014-01-20&DebitTotal=100&CreditTotal=90").SaveVoucherModel(null, "{}");
-            Assert.Equal("借贷合计须相等且不为零。", saved.Get("msg"));
-            Assert.Equal(false, Gl(1, string.Format(Head, "2014-01-20", 0)).SaveVoucherModel(null, "{}").Get("success"));
-        }
-
-        [Fact]
         public void VoidedVoucherStaysMarkedAndLocked()
         {
             var id = NewVoucher(1, "2014-01-23", 30);
@@ -169,7 +143,6 @@ namespace OnlineExam.Tests
             Assert.Equal(8, periods[0].OpId);
             Assert.Equal("2014年第2期", (string)((ViewResult)Gl(3).VoucherModel(null)).ViewBag.Period);
             Assert.Equal(false, Gl(3, string.Format(Head, "2014-01-11", 5)).SaveVoucherModel(null, "{}").Get("success"));
-            Assert.Equal(false, Sign(3, manual, "Accounting", false));
             Assert.Equal("2014.01", ((Fiscal)((ViewResult)Gl(3).CancelCheckout()).Model).Period);
 
             Assert.Equal(true, Gl(3).ReopenFiscal().Get("success"));

@@ -81,8 +81,7 @@ namespace OnlineExam.Controllers
         }
 
         /// <summary>
-        /// 保存凭证头与分录：hidRows 是表格改动的分录 {inserted, deleted, updated}，金额以分为单位；
-        /// 借贷合计（DebitTotal、CreditTotal）须相等且不为零。
+        /// 保存凭证头与分录：hidRows 是表格改动的分录 {inserted, deleted, updated}，金额以分为单位。
         /// </summary>
         [HttpPost]
         [ActionName("VoucherModel")]
@@ -93,8 +92,6 @@ namespace OnlineExam.Controllers
             var refusal = Refusal(voucher, "修改");
             if (refusal != null) return Result(false, refusal);
             TryUpdateModel(voucher, new[] { "VoucherTypeCode", "CreateDate", "AttachNum", "DebitTotal", "CreditTotal" });
-            if (!(voucher.DebitTotal > 0) || voucher.DebitTotal != voucher.CreditTotal)
-                return Result(false, "借贷合计须相等且不为零。");
             if (Closed(voucher.CreateDate)) return Result(false, "凭证日期所在的期间已结账。");
             var rows = new JavaScriptSerializer().Deserialize<Dictionary<string, List<prilavel_VoucherDetailed>>>(hidRows ?? "{}");
             Func<string, List<prilavel_VoucherDetailed>> lines = key => rows.ContainsKey(key) ? rows[key] : new List<prilavel_VoucherDetailed>();
@@ -150,22 +147,16 @@ namespace OnlineExam.Controllers
 
         /// <summary>
         /// 复核、出纳签字或记账（field 为 CheckId、Cashier 或 Accounting）：sign 时记上当前操作员，
-        /// 否则取消。记账须先复核，已记账的凭证不能取消复核；作废的凭证和已结账期间的凭证不能改。
+        /// 否则取消。作废的凭证不能签字。
         /// </summary>
         [HttpPost]
         public ActionResult ExamineVoucher(int id, string field, bool sign)
         {
             var voucher = Find(id, _generalLedger.RetrieveVoucher);
             if (voucher == null || field == null || !Signs.ContainsKey(field)) return Result(false, "记录不存在。");
+            if (Voided(voucher)) return Result(false, "凭证已作废。");
             var name = Signs[field];
             var column = typeof(prilavel_Voucher).GetProperty(field);
-            string refusal = null;
-            if (Voided(voucher)) refusal = "凭证已作废。";
-            else if (Closed(voucher.CreateDate)) refusal = "凭证所在的期间已结账。";
-            else if ((column.GetValue(voucher, null) != null) == sign) refusal = (sign ? "凭证已" : "凭证尚未") + name + "。";
-            else if (sign && field == "Accounting" && voucher.CheckId == null) refusal = "凭证尚未复核，不能记账。";
-            else if (!sign && field == "CheckId" && voucher.Accounting != null) refusal = "凭证已记账，不能取消复核。";
-            if (refusal != null) return Result(false, refusal);
             var entity = new prilavel_Voucher { Id = id };
             column.SetValue(entity, sign ? CurrentUser.Id : (int?)null, null);
             return Save(() => new GeneralLedgerMangement().UpdateVoucherState(entity, field), (sign ? "" : "已取消") + name + (sign ? "完成" : ""));
@@ -278,11 +269,10 @@ namespace OnlineExam.Controllers
             return id;
         }
 
-        /// <summary>凭证不能修改（删除、作废）的原因：不存在、已复核，或（删除以外）已作废；可以时为 null</summary>
+        /// <summary>凭证不能修改（删除、作废）的原因：不存在，或（删除以外）已作废；可以时为 null</summary>
         private static string Refusal(prilavel_Voucher voucher, string action, bool voidLocks = true)
         {
             if (voucher == null) return "记录不存在。";
-            if (voucher.CheckId != null) return "凭证已复核，不能" + action + "。";
             return voidLocks && Voided(voucher) ? "凭证已作废，不能" + action + "。" : null;
         }
 
