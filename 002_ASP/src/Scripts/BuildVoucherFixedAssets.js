@@ -1,7 +1,7 @@
 // 凭证向导：第 1 步选择，第 2 步预览凭证分录（#dgFqs），完成时提交 form#ff 到本页地址。
 // 上一步/下一步/完成是父页对话框的按钮。默认是固定资产凭证（选一条变动资料）；
-// 计提折旧向导在载入本文件前给出 wizard（自己的按钮、预览地址与关闭函数，不选行）。
-var wizard = window.wizard || { buttons: 'btn', preview: '/GeneralLedgerMangement/GetFixedAssetsVoucherDetailed', close: 'cancelFormPz', pick: true };
+// 计提折旧向导（不选行）和单据凭证向导在载入本文件前给出 wizard（自己的按钮、预览地址、关闭函数与提示）。
+var wizard = window.wizard || { buttons: 'btn', preview: '/GeneralLedgerMangement/GetFixedAssetsVoucherDetailed', close: 'cancelFormPz', pick: true, hint: '请先选择需要生成凭证的变动资料。' };
 
 $(function () {
     step(1);
@@ -24,9 +24,11 @@ function prev() {
 }
 
 function next() {
+    var selected = wizard.pick && $('#dg').datagrid('getSelected');
+    if (selected) $('#Id').val(selected.Id);
     var id = $('#Id').val();
     if (wizard.pick && !(id > 0)) {
-        $.messager.alert('提示', '请先选择需要生成凭证的变动资料。', 'warning');
+        $.messager.alert('提示', wizard.hint, 'warning');
         return;
     }
     $.post(wizard.preview, { id: id }, function (rows) {
