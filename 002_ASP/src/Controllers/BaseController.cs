@@ -63,6 +63,16 @@ namespace OnlineExam.Controllers
             return Save(() => { if (id > 0) update(row); else create(row); });
         }
 
+        /// <summary>The form model (a class derived from the entity) with the row's values; empty without a row.</summary>
+        protected static TModel As<TModel>(object row) where TModel : new()
+        {
+            var model = new TModel();
+            if (row != null)
+                foreach (var p in row.GetType().GetProperties())
+                    p.SetValue(model, p.GetValue(row, null), null);
+            return model;
+        }
+
         /// <summary>Deletes the row with this id when it belongs to the user's set.</summary>
         protected JsonResult DeleteRow<T>(int id, Func<int, T> retrieve, Func<int, int> delete) where T : class
         {

@@ -27,16 +27,6 @@ namespace OnlineExam.Controllers
                 .Select(s => new { Value = s.Code, Text = s.Code + " " + s.Name }).ToList());
         }
 
-        /// <summary>The form model (a class derived from the entity) with the row's values; empty without a row.</summary>
-        private static TModel As<TModel>(object row) where TModel : new()
-        {
-            var model = new TModel();
-            if (row != null)
-                foreach (var p in typeof(TModel).GetProperties())
-                    p.SetValue(model, p.GetValue(row, null), null);
-            return model;
-        }
-
         /// <summary>Code/Name options of the set's rows for a form's drop-down list</summary>
         private static SelectList Options<T>(IEnumerable<T> rows)
         {

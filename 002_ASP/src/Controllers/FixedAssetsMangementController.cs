@@ -86,7 +86,7 @@ namespace OnlineExam.Controllers
         {
             foreach (var list in Lists(ztId))
                 viewData[list.Key] = list.Value;
-            return new FixedAssets(row);
+            return As<FixedAssets>(row);
         }
 
         /// <summary>表格各行：Date、Mode 为减少的日期与方式，未减少时为增加的；类别、部门、科目为名称</summary>
@@ -126,13 +126,15 @@ namespace OnlineExam.Controllers
         {
             var lists = Lists(ztId);
             var subjects = Items(new BaseCode().AccountingSubjectList.Where(s => s.ZtId == ztId), s => s.Code, s => s.Name);
-            return assets.ToList().Select(a => new FixedAssets(a)
+            return assets.ToList().Select(a =>
             {
-                AssetType = Name(lists["FixedAssetsTypeList"], a.AssetType),
-                AddMode = Name(lists["AddFixedAssetsModeList"], a.AddMode),
-                SubMode = Name(lists["SubFixedAssetsModeList"], a.SubMode),
-                Department = Name(lists["DepartmentList"], a.Department),
-                SubjectCode = Name(subjects, a.SubjectCode)
+                var named = As<FixedAssets>(a);
+                named.AssetType = Name(lists["FixedAssetsTypeList"], a.AssetType);
+                named.AddMode = Name(lists["AddFixedAssetsModeList"], a.AddMode);
+                named.SubMode = Name(lists["SubFixedAssetsModeList"], a.SubMode);
+                named.Department = Name(lists["DepartmentList"], a.Department);
+                named.SubjectCode = Name(subjects, a.SubjectCode);
+                return named;
             });
         }
 

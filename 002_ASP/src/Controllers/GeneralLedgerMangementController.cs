@@ -67,7 +67,7 @@ namespace OnlineExam.Controllers
         public ActionResult VoucherModel(int? id)
         {
             var stored = Find(id, _generalLedger.RetrieveVoucher);
-            var voucher = stored == null ? new Voucher { CreateDate = CurrentUser.RegDate, AttachNum = 0, OpId = CurrentUser.Id } : new Voucher(stored);
+            var voucher = stored == null ? new Voucher { CreateDate = CurrentUser.RegDate, AttachNum = 0, OpId = CurrentUser.Id } : As<Voucher>(stored);
             var names = OperatorNames();
             ViewBag.VoucherTypeList = VoucherTypeList();
             ViewBag.Manager = HttpUtility.HtmlEncode(Name(names, voucher.Manager));

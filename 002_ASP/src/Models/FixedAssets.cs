@@ -7,17 +7,6 @@ namespace OnlineExam.Models
     [MetadataType(typeof(FixedAssetsMetadata))]
     public class FixedAssets : prilavel_FixedAssets
     {
-        public FixedAssets()
-        {
-        }
-
-        /// <summary>存储的卡片的副本（row 为 null 时为新卡片）</summary>
-        public FixedAssets(prilavel_FixedAssets row)
-        {
-            if (row == null) return;
-            foreach (var property in typeof(prilavel_FixedAssets).GetProperties())
-                property.SetValue(this, property.GetValue(row, null), null);
-        }
     }
 
     public class FixedAssetsMetadata

@@ -7,16 +7,6 @@ namespace OnlineExam.Models
     [MetadataType(typeof(VoucherMetadata))]
     public class Voucher : prilavel_Voucher
     {
-        public Voucher()
-        {
-        }
-
-        /// <summary>表单显示已存的凭证</summary>
-        public Voucher(prilavel_Voucher stored)
-        {
-            foreach (var p in typeof(prilavel_Voucher).GetProperties())
-                p.SetValue(this, p.GetValue(stored, null), null);
-        }
     }
 
     public class VoucherMetadata
