@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Data.Entity.Infrastructure;
 using System.Data.Entity.Validation;
 using System.Linq;
 using System.Web.Mvc;
+using BasicData.Concrete;
 using OnlineExam.Models;
 
 namespace OnlineExam.Controllers
@@ -78,6 +80,18 @@ namespace OnlineExam.Controllers
         {
             if (Find(id, retrieve) == null) return Result(false, "记录不存在。");
             return Save(() => delete(id), "删除成功");
+        }
+
+        /// <summary>操作员 Id 到姓名（凭证、单据、期间与工资表记的是操作员 Id）</summary>
+        protected static Dictionary<int, string> OperatorNames()
+        {
+            return new SystemManage().OperatorList.ToDictionary(o => o.Id, o => o.Name);
+        }
+
+        protected static string Name(Dictionary<int, string> names, int? id)
+        {
+            string name;
+            return id.HasValue && names.TryGetValue(id.Value, out name) ? name : null;
         }
 
         protected static string YesNo(bool? value)

@@ -43,7 +43,7 @@ namespace OnlineExam.Controllers
             var partners = _baseCode.SupplierAndCustomerList.Where(s => s.ZtId == ZtId).ToList();
             var departments = _baseCode.DepartmentList.Where(d => d.ZtId == ZtId).ToList();
             var staff = _baseCode.StaffList.Where(s => s.ZtId == ZtId).ToList();
-            var operators = new SystemManage().OperatorList.ToList();
+            var operators = OperatorNames();
             return Rows(_bill.BillList.Where(b => b.ZtId == ZtId && _types.Contains(b.Type) && (!approved || b.CheckId > 0)).OrderBy(b => b.Id).ToList().Select(b => new
             {
                 CreateDate = string.Format("{0:yyyy-MM-dd}", b.CreateDate),
@@ -54,8 +54,8 @@ namespace OnlineExam.Controllers
                 Staff = staff.Where(s => s.Code == b.StaffCode).Select(s => s.Name).FirstOrDefault(),
                 Sum = string.Format("{0:0.00}", b.Sum),
                 b.Remark,
-                Operator = operators.Where(o => o.Id == b.OpId).Select(o => o.Name).FirstOrDefault(),
-                CheckId = operators.Where(o => o.Id == b.CheckId).Select(o => o.Name).FirstOrDefault() ?? ""
+                Operator = Name(operators, b.OpId),
+                CheckId = Name(operators, b.CheckId) ?? ""
             }).ToList());
         }
 

@@ -304,17 +304,5 @@ namespace OnlineExam.Controllers
         {
             return DateTime.ParseExact(period, "yyyy.MM", CultureInfo.InvariantCulture);
         }
-
-        /// <summary>操作员 Id 到姓名（凭证与期间记的是操作员 Id）</summary>
-        private static Dictionary<int, string> OperatorNames()
-        {
-            return new SystemManage().OperatorList.ToDictionary(o => o.Id, o => o.Name);
-        }
-
-        private static string Name(Dictionary<int, string> names, int? id)
-        {
-            string name;
-            return id.HasValue && names.TryGetValue(id.Value, out name) ? name : null;
-        }
     }
 }

@@ -34,13 +34,13 @@ namespace OnlineExam.Controllers
         /// <summary>账套的工资表（工资表目录、复制来源、工资凭证共用），Sum 为应发合计</summary>
         public ActionResult GetWageList()
         {
-            var operators = new SystemManage().OperatorList.Where(o => o.ZtId == ZtId).ToList();
+            var operators = OperatorNames();
             return Rows(Sheets().Select(w => new
             {
                 w.Id,
                 w.Code,
                 w.Name,
-                OpId = operators.Where(o => o.Id == w.OpId).Select(o => o.Name).FirstOrDefault(),
+                OpId = Name(operators, w.OpId),
                 BuildDate = string.Format("{0:yyyy-MM-dd}", w.BuildDate),
                 w.WageProjectId,
                 w.WageProjectIdZero,
