@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Web.Mvc;
 using BasicData.Concrete;
@@ -91,7 +90,7 @@ namespace OnlineExam.Controllers
                 SaveVoucher(model.VoucherTypeCode, DepreciationDate(), "固定资产凭证", DepreciationLines(assets));
                 foreach (var asset in assets)
                 {
-                    var month = Month(asset);
+                    var month = MonthlyDepreciation(asset);
                     asset.Net = (asset.Net ?? (asset.OldValue ?? 0) - (asset.Dep ?? 0)) - month;
                     asset.Dep = (asset.Dep ?? 0) + month;
                     _fixedAssets.UpdateFixedAssets(asset);
@@ -108,9 +107,8 @@ namespace OnlineExam.Controllers
         /// <summary>计提折旧凭证的日期：账套未结账的第一个会计期间（yyyy.MM）的最后一天，没有时为今天</summary>
         private DateTime DepreciationDate()
         {
-            var period = _generalLedger.FiscalList.Where(f => f.ZtId == ZtId && f.State != true).Select(f => f.Period).OrderBy(p => p).FirstOrDefault();
-            DateTime month;
-            return DateTime.TryParseExact(period, "yyyy.MM", CultureInfo.InvariantCulture, DateTimeStyles.None, out month) ? month.AddMonths(1).AddDays(-1) : DateTime.Today;
+            var open = OpenPeriod();
+            return open == null ? DateTime.Today : Month(open.Period).AddMonths(1).AddDays(-1);
         }
 
         /// <summary>无可计提的资产，或有资产没有折旧科目时的回答</summary>
@@ -124,13 +122,13 @@ namespace OnlineExam.Controllers
         /// <summary>各资产的折旧科目借月折旧额，1602 累计折旧贷合计</summary>
         private List<prilavel_VoucherDetailed> DepreciationLines(List<prilavel_FixedAssets> assets)
         {
-            var lines = assets.Select(a => new prilavel_VoucherDetailed { Remark = "计提折旧", SubjectCode = a.SubjectCode, Debit = Month(a) }).ToList();
+            var lines = assets.Select(a => new prilavel_VoucherDetailed { Remark = "计提折旧", SubjectCode = a.SubjectCode, Debit = MonthlyDepreciation(a) }).ToList();
             lines.Add(new prilavel_VoucherDetailed { Remark = "计提折旧", SubjectCode = "1602", Credit = lines.Sum(l => l.Debit) });
             return lines;
         }
 
         /// <summary>月折旧额取整到元（累计折旧与净值是整数列）</summary>
-        private static int Month(prilavel_FixedAssets asset)
+        private static int MonthlyDepreciation(prilavel_FixedAssets asset)
         {
             return (int)Math.Round(asset.EstimateDep ?? 0, MidpointRounding.AwayFromZero);
         }

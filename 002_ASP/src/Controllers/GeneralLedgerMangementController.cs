@@ -75,7 +75,7 @@ namespace OnlineExam.Controllers
             ViewBag.CheckId = HttpUtility.HtmlEncode(Name(names, voucher.CheckId));
             ViewBag.Cashier = HttpUtility.HtmlEncode(Name(names, voucher.Cashier));
             ViewBag.Operator = HttpUtility.HtmlEncode(Name(names, voucher.OpId));
-            var open = _generalLedger.FiscalList.Where(f => f.ZtId == ZtId && f.State != true).OrderBy(f => f.Period).FirstOrDefault();
+            var open = OpenPeriod();
             ViewBag.Period = open == null ? "" : string.Format("{0:yyyy}年第{0:%M}期", Month(open.Period));
             return View(voucher);
         }
@@ -292,6 +292,12 @@ namespace OnlineExam.Controllers
         private List<prilavel_Voucher> PeriodVouchers(string period)
         {
             return _generalLedger.VoucherList.Where(v => v.ZtId == ZtId && !Voided(v) && string.Format("{0:yyyy.MM}", v.CreateDate) == period).ToList();
+        }
+
+        /// <summary>账套未结账的第一个会计期间，没有时为 null</summary>
+        private prilavel_Fiscal OpenPeriod()
+        {
+            return _generalLedger.FiscalList.Where(f => f.ZtId == ZtId && f.State != true).OrderBy(f => f.Period).FirstOrDefault();
         }
 
         private prilavel_Fiscal LastClosed()
