@@ -1,7 +1,10 @@
 // 凭证向导：第 1 步选择，第 2 步预览凭证分录（#dgFqs），完成时提交 form#ff 到本页地址。
 // 上一步/下一步/完成是父页对话框的按钮。默认是固定资产凭证（选一条变动资料）；
 // 计提折旧向导（不选行）和单据凭证向导在载入本文件前给出 wizard（自己的按钮、预览地址、关闭函数与提示）。
+// 完成用 win.js 的 submitForm，成功后关闭父页的 wizard.close。
+document.write('<script src="/Scripts/win.js"><\/script>');
 var wizard = window.wizard || { buttons: 'btn', preview: '/GeneralLedgerMangement/GetFixedAssetsVoucherDetailed', close: 'cancelFormPz', pick: true, hint: '请先选择需要生成凭证的变动资料。' };
+var formClose = wizard.close;
 
 $(function () {
     step(1);
@@ -38,17 +41,5 @@ function next() {
         }
         step(2);
         $('#dgFqs').datagrid('resize').datagrid('loadData', rows);
-    });
-}
-
-function submitForm() {
-    $.post(location.href, $('#ff').serialize(), function (data) {
-        if (!data.success) {
-            $.messager.alert('提示', data.msg, 'error');
-            return;
-        }
-        parent.$.messager.show({ title: '提示', msg: data.msg, timeout: 2000 });
-        if (parent.reload) parent.reload();
-        parent[wizard.close]();
     });
 }

@@ -1,4 +1,5 @@
-// 表单页：提交 form#ff 到本页地址，报告结果，成功后刷新父页列表并关闭窗口。
+// 表单页：提交 form#ff 到本页地址，报告结果，成功后刷新父页列表并关闭窗口
+// （父页的 cancelForm，页面可用 formClose 给出父页另一个关闭函数的名称）。
 function submitForm() {
     var form = $('#ff');
     if (!form.form('enableValidation').form('validate')) return;
@@ -9,6 +10,7 @@ function submitForm() {
         }
         parent.$.messager.show({ title: '提示', msg: data.msg, timeout: 2000 });
         if (parent.reload) parent.reload();
-        if (parent.cancelForm) parent.cancelForm();
+        var close = parent[window.formClose || 'cancelForm'];
+        if (close) close();
     });
 }
