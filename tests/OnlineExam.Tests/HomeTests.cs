@@ -89,6 +89,13 @@ namespace OnlineExam.Tests
             Assert.Equal(true, Web.Controller<HomeController>().Delete(id).Get("success"));
             Assert.Null(new SystemManage().RetrieveAccountingBooks(id));
             Assert.Empty(new BaseCode().AccountingSubjectList.Where(s => s.ZtId == id));
+
+            // A name longer than the column is refused with its reason, and nothing is created.
+            var sets = new SystemManage().AccountingBooksList.Count();
+            var tooLong = Web.Controller<HomeController>().Create(new prilavel_AccountingBooks { Name = "南京某某科技有限公司2026年度", BwbCode = "RMB" }, 2026);
+            Assert.Equal(false, tooLong.Get("success"));
+            Assert.StartsWith("保存失败：", (string)tooLong.Get("msg"));
+            Assert.Equal(sets, new SystemManage().AccountingBooksList.Count());
         }
 
         [Fact]

@@ -2,6 +2,7 @@ using System.Linq;
 using System.Web.Mvc;
 using BasicData.Concrete;
 using OnlineExam.Controllers;
+using OnlineExam.Models;
 using Xunit;
 
 namespace OnlineExam.Tests
@@ -63,6 +64,11 @@ namespace OnlineExam.Tests
             Assert.Equal("010-8888", book.OfficeTel);
             Assert.Equal("张三", book.LegalPerson);
             Assert.Equal("2014", book.Year);
+
+            // A refused name does not go into the page header.
+            var refused = Web.Controller<SystemManagementController>(1, "Name=南京某某科技有限公司2026年度");
+            Assert.Equal(false, ((ActionResult)refused.SaveUnitInfo()).Get("success"));
+            Assert.Equal("1帐套", ((User)refused.Session["User"]).ZtName);
         }
 
         [Fact]

@@ -108,18 +108,25 @@ namespace OnlineExam.Controllers
         /// <summary>Runs a write and reports it; a refused write answers with its reason.</summary>
         protected JsonResult Save(Action write, string done = "保存成功")
         {
+            var refused = Refusal(write);
+            return Result(refused == null, refused ?? done);
+        }
+
+        /// <summary>Runs a write: null when it went through, else why it was refused.</summary>
+        internal static string Refusal(Action write)
+        {
             try
             {
                 write();
-                return Result(true, done);
+                return null;
             }
             catch (DbEntityValidationException ex)
             {
-                return Result(false, "保存失败：" + string.Join("；", ex.EntityValidationErrors.SelectMany(e => e.ValidationErrors).Select(e => e.ErrorMessage)));
+                return "保存失败：" + string.Join("；", ex.EntityValidationErrors.SelectMany(e => e.ValidationErrors).Select(e => e.ErrorMessage));
             }
             catch (DbUpdateException)
             {
-                return Result(false, "保存失败：同一账套中已有相同的编码或名称。");
+                return "保存失败：同一账套中已有相同的编码或名称。";
             }
         }
     }

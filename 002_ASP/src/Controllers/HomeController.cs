@@ -97,7 +97,9 @@ namespace OnlineExam.Controllers
             book.BeginDate = book.BeginDate ?? new DateTime(Year, 1, 1);
             book.EndDate = book.EndDate ?? new DateTime(Year, 12, 31);
             book.Preinstall = Request.Form["Preinstall"] != null;
-            var id = _systemManage.CreateAccountingBooks(book);
+            var id = 0;
+            var refused = BaseController.Refusal(() => id = _systemManage.CreateAccountingBooks(book));
+            if (refused != null) return Json(new { success = false, msg = refused });
             _systemManage.InitFiscal(id);
             new GeneralLedgerMangement().CreateFiscal(new prilavel_Fiscal { Period = book.BeginDate.Value.ToString("yyyy.MM"), State = false, CreatDate = DateTime.Now, ZtId = id });
             return Json(new { success = true, msg = "账套已建立", id });

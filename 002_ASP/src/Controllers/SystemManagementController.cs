@@ -29,9 +29,11 @@ namespace OnlineExam.Controllers
         {
             var book = _systemManage.RetrieveAccountingBooks(ZtId);
             TryUpdateModel(book, null, null, new[] { "Id" });
-            var result = Save(() => _systemManage.UpdateAccountingBooks(book));
-            CurrentUser.ZtName = book.Name;
-            return result;
+            return Save(() =>
+            {
+                _systemManage.UpdateAccountingBooks(book);
+                CurrentUser.ZtName = book.Name;
+            });
         }
 
         #endregion

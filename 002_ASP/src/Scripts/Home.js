@@ -91,6 +91,8 @@ function showStep(n) {
     $('#btnPrev').linkbutton(n === 1 ? 'disable' : 'enable');
     $('#btnNext').linkbutton(n === 5 ? 'disable' : 'enable');
     $('#btnFinish').linkbutton(n === 5 ? 'enable' : 'disable');
+    // 第 5 步的表格在隐藏时布局为 0 高，显示后重算尺寸
+    if (n === 5) $('#dgFqs').datagrid('resize');
 }
 
 function prev() {
@@ -98,10 +100,7 @@ function prev() {
 }
 
 function next() {
-    if (step === 1 && !$('#Name').textbox('isValid')) {
-        $('#frmSob').form('enableValidation').form('validate');
-        return;
-    }
+    if (step === 1 && !$('#Name').textbox('enableValidation').textbox('isValid')) return;
     if (step < 5) showStep(step + 1);
 }
 
