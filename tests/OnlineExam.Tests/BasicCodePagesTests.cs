@@ -96,8 +96,10 @@ namespace OnlineExam.Tests
         {
             Assert.Equal(true, Call(3, "SaveStaff", "Code=T8&Name=测试&Sex=true&Department=02").Get("success"));
             var row = Row(3, "Staff", "T8");
-            Assert.Equal("男", row.Get("Sex"));
+            Assert.Equal("女", row.Get("Sex"));
             Assert.Equal("销售部", row.Get("Department"));
+            // The demo data stores Sex 1 for a woman.
+            Assert.Equal("女", Row(1, "Staff", "20").Get("Sex"));
 
             var id = (int)row.Get("Id");
             new BaseCode().UpdateStaffWplst(new prilavel_Staff { Id = id, WageProjectList = "{c01:3000}" });
@@ -105,7 +107,7 @@ namespace OnlineExam.Tests
             var staff = new BaseCode().RetrieveStaff(id);
             Assert.Equal("{c01:3000}", staff.WageProjectList);
             Assert.Equal("02", staff.Department);
-            Assert.Equal("女", Row(3, "Staff", "T8").Get("Sex"));
+            Assert.Equal("男", Row(3, "Staff", "T8").Get("Sex"));
             Call(3, "DeleteStaff", "", id);
         }
 
@@ -120,6 +122,9 @@ namespace OnlineExam.Tests
             Assert.Equal(new[] { "102" }, Web.Controller<BasicCodeController>(3).GetSupplierAndCustomerList("供应商").Rows().Select(r => r.Get("Code")));
 
             var id = (int)row.Get("Id");
+            // A list under a field's own name would stand in for the field's value on the form.
+            var form = (ViewResult)Web.Controller<BasicCodeController>(3).SupplierAndCustomerModel(id);
+            Assert.DoesNotContain(form.ViewData.Keys, k => form.Model.GetType().GetProperty(k) != null);
             Web.Controller<BasicCodeController>(3, "Code=T7&Name=改名").SaveSupplierAndCustomer(id, null);
             Assert.Equal("客户", new BaseCode().RetrieveSupplierAndCustomer(id).Nature);
             Assert.Equal(true, Call(3, "DeleteSupplierAndCustomer", "", id).Get("success"));

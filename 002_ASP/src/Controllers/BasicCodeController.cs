@@ -246,7 +246,7 @@ namespace OnlineExam.Controllers
                 s.Id,
                 s.Code,
                 s.Name,
-                Sex = s.Sex == true ? "男" : s.Sex == false ? "女" : "",
+                Sex = s.Sex == true ? "女" : s.Sex == false ? "男" : "",
                 Department = departments.Where(d => d.Code == s.Department).Select(d => d.Name).FirstOrDefault(),
                 s.Job
             }).ToList());
@@ -368,7 +368,7 @@ namespace OnlineExam.Controllers
         {
             ViewBag.UnitTypes = Options(_baseCode.UnitTypeList.Where(t => t.ZtId == ZtId));
             ViewBag.Areas = Options(_baseCode.AreaList.Where(a => a.ZtId == ZtId));
-            ViewBag.Staff = Options(_baseCode.StaffList.Where(s => s.ZtId == ZtId));
+            ViewBag.StaffList = Options(_baseCode.StaffList.Where(s => s.ZtId == ZtId));
             ViewBag.PaymentTerms = Options(_baseCode.PaymentTermList.Where(t => t.ZtId == ZtId));
             return View(Find(id, _baseCode.RetrieveSupplierAndCustomer) ?? new prilavel_SupplierAndCustomer());
         }
