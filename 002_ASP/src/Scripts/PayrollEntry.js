@@ -38,8 +38,9 @@ function loadWage() {
             })],
             data: data.rows,
             onClickCell: editCell,
+            // updateRow 只在值有变化时重绘本行，所以在行的副本上计算
             onAfterEdit: function (index, data) {
-                $(this).datagrid('updateRow', { index: index, row: calculate(numbers(data)) });
+                $(this).datagrid('updateRow', { index: index, row: calculate(numbers($.extend({}, data))) });
             }
         });
     });

@@ -25,9 +25,10 @@ function endEditing() {
     grid.datagrid('endEdit', editIndex);
     editIndex = undefined;
     if (grid.datagrid('getChanges', 'updated').length) {
+        // 此刻没有别的行在编辑：acceptChanges 会结束每一行的编辑，等保存应答时再做会关掉下一行的编辑器
+        grid.datagrid('acceptChanges');
         $.post('/BasicCode/SaveAccountingSubjectPeriod', { id: row.Id, bwbCoin: row.BwbCoin }, function (data) {
-            if (data.success) grid.datagrid('acceptChanges');
-            else $.messager.alert('提示', data.msg, 'error');
+            if (!data.success) $.messager.alert('提示', data.msg, 'error');
         });
     }
     return true;

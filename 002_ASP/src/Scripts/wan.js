@@ -35,9 +35,10 @@ function removeit(url) {
     });
 }
 
+// 页面可能是在关闭的对话框里载入的（表格宽为 0），刷新时重算表格尺寸
 function reload() {
     row = null;
-    $(grid).datagrid('reload');
+    $(grid).datagrid('resize').datagrid('reload');
 }
 
 function cancelForm() {
