@@ -18,6 +18,8 @@ namespace OnlineExam.Tests
             Assert.Equal(17, sm.OperatorList.Count());
             Assert.Equal(47, new BaseCode().PaymentModeList.Count());
             Assert.Equal(107, new SalaryManagement().WageProjectList.Count());
+            // Each set names each wage item once.
+            Assert.All(new SalaryManagement().WageProjectList.GroupBy(w => new { w.ZtId, w.Name }), g => Assert.Single(g));
             var subjects = new BaseCode().AccountingSubjectList.ToList();
             var gl = new GeneralLedgerMangement();
             var named = gl.VoucherDetailedList.Join(gl.VoucherList, d => d.VoucherId, v => v.Id, (d, v) => new { v.ZtId, d.SubjectCode })

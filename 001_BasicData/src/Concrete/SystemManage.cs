@@ -108,6 +108,12 @@ namespace BasicData.Concrete
         {
             // Deletes every table's rows for this book and then the book row itself. Passing 0
             // would also delete the default rows that InitFiscal copies from.
+            //单据、凭证和汇率的明细（按 BillId、VoucherId、Cid 归属），银行、单据、凭证、会计期间、固定资产、公式、工资表
+            _context.Database.ExecuteSqlCommand("DELETE FROM prilavel_BillDetailed WHERE [BillId] IN (SELECT [Id] FROM prilavel_Bill WHERE [ZtId]=@p0)", id);
+            _context.Database.ExecuteSqlCommand("DELETE FROM prilavel_VoucherDetailed WHERE [VoucherId] IN (SELECT [Id] FROM prilavel_Voucher WHERE [ZtId]=@p0)", id);
+            _context.Database.ExecuteSqlCommand("DELETE FROM prilavel_CurrenciesRate WHERE [Cid] IN (SELECT [Id] FROM prilavel_Currencies WHERE [ZtId]=@p0)", id);
+            foreach (var table in new[] { "prilavel_Bank", "prilavel_Bill", "prilavel_Voucher", "prilavel_Fiscal", "prilavel_FixedAssets", "prilavel_Formula", "prilavel_Wage" })
+                _context.Database.ExecuteSqlCommand("DELETE FROM " + table + " WHERE [ZtId]=@p0", id);
             ConcurrentQueue<string> queue = new ConcurrentQueue<string>();
             //操作员
             queue.Enqueue("DELETE FROM prilavel_Operator WHERE [ZtId]=" + id);
