@@ -110,9 +110,9 @@ namespace ASP
 
             
             #line 16 "..\..\Views\SalaryManagement\PayrollEntry.cshtml"
-           // ViewBag.ProExpression goes through Write, so it is HTML-encoded but not
-           // JavaScript-escaped; a line break in the value would end the script's string literal
-           // early.
+           // ViewBag.ProExpression is an MvcHtmlString that the controller has already
+           // JavaScript-escaped, so Write does not HTML-encode it, and a quote or line break in a
+           // formula stays inside the script's string literal.
            Write(ViewBag.ProExpression);
 
             

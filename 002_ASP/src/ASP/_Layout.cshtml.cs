@@ -437,7 +437,7 @@ WriteLiteral("</div>\r\n        <div>");
 
             
             #line 45 "E:\OLExam\OnlineExam\Views\Shared\_Layout.cshtml"
-        Write(Html.ActionLink("供应商", "Index", "BasicCode",new{ a=10},null));
+        Write(Html.ActionLink("供应商", "Index", "BasicCode",new{ a=9},null));
 
             
             #line default
@@ -447,7 +447,7 @@ WriteLiteral("</div>\r\n        <div>");
 
             
             #line 46 "E:\OLExam\OnlineExam\Views\Shared\_Layout.cshtml"
-        Write(Html.ActionLink("客户", "Index", "BasicCode",new{ a=9},null));
+        Write(Html.ActionLink("客户", "Index", "BasicCode",new{ a=10},null));
 
             
             #line default
@@ -701,7 +701,7 @@ WriteLiteral("</div>\r\n        <div>");
 
             
             #line 79 "E:\OLExam\OnlineExam\Views\Shared\_Layout.cshtml"
-        Write(Html.ActionLink("客户", "Index", "BasicCode",new{ a=9},null));
+        Write(Html.ActionLink("客户", "Index", "BasicCode",new{ a=10},null));
 
             
             #line default
@@ -793,7 +793,7 @@ WriteLiteral("</div>\r\n        <div>");
 
             
             #line 91 "E:\OLExam\OnlineExam\Views\Shared\_Layout.cshtml"
-        Write(Html.ActionLink("供应商", "Index", "BasicCode",new{ a=10},null));
+        Write(Html.ActionLink("供应商", "Index", "BasicCode",new{ a=9},null));
 
             
             #line default

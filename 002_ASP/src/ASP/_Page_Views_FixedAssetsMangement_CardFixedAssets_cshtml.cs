@@ -243,7 +243,7 @@ WriteLiteral(@"',fitColumns:true,striped:true,autoRowHeight:false,singleSelect:t
                 <th data-options=""field:'Department',width:80"">使用部门</th>
                 <th data-options=""field:'Subject',width:120"">折旧科目</th>
                 <th data-options=""field:'State',width:80"">使用状态</th>
-                <th data-options=""field:'xxx',width:80"">建卡日期</th>
+                <th data-options=""field:'AddDate',width:80"">建卡日期</th>
             </tr>
         </thead>
     </table>
