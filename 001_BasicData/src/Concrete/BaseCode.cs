@@ -33,8 +33,7 @@ namespace BasicData.Concrete
 
         public prilavel_AccountingSubject RetrieveAccountingSubject(int id)
         {
-            var entity = _context.prilavel_AccountingSubject.Find(id);
-            return entity;
+            return _context.prilavel_AccountingSubject.Find(id);
         }
 
         public int UpdateAccountingSubject(prilavel_AccountingSubject entity)
@@ -76,8 +75,7 @@ namespace BasicData.Concrete
 
         public prilavel_Currencies RetrieveCurrencies(int id)
         {
-            var entity = _context.prilavel_Currencies.Find(id);
-            return entity;
+            return _context.prilavel_Currencies.Find(id);
         }
 
         public int UpdateCurrencies(prilavel_Currencies entity)
@@ -131,8 +129,7 @@ namespace BasicData.Concrete
         public int BatchDeleteCurrenciesRate(int id)
         {
             // The id is passed as a parameter, not spliced into the SQL text.
-            var sql = "delete from prilavel_CurrenciesRate where Cid = @p0";
-            return _context.Database.ExecuteSqlCommand(sql, id);
+            return _context.Database.ExecuteSqlCommand("delete from prilavel_CurrenciesRate where Cid = @p0", id);
         }
         #endregion
 
@@ -150,8 +147,7 @@ namespace BasicData.Concrete
 
         public prilavel_VoucherType RetrieveVoucherType(int id)
         {
-            var entity = _context.prilavel_VoucherType.Find(id);
-            return entity;
+            return _context.prilavel_VoucherType.Find(id);
         }
 
         public int UpdateVoucherType(prilavel_VoucherType entity)
@@ -182,8 +178,7 @@ namespace BasicData.Concrete
 
         public prilavel_Department RetrieveDepartment(int id)
         {
-            var entity = _context.prilavel_Department.Find(id);
-            return entity;
+            return _context.prilavel_Department.Find(id);
         }
 
         public int UpdateDepartment(prilavel_Department entity)
@@ -214,8 +209,7 @@ namespace BasicData.Concrete
 
         public prilavel_StaffType RetrieveStaffType(int id)
         {
-            var entity = _context.prilavel_StaffType.Find(id);
-            return entity;
+            return _context.prilavel_StaffType.Find(id);
         }
 
         public int UpdateStaffType(prilavel_StaffType entity)
@@ -246,8 +240,7 @@ namespace BasicData.Concrete
 
         public prilavel_Staff RetrieveStaff(int id)
         {
-            var entity = _context.prilavel_Staff.Find(id);
-            return entity;
+            return _context.prilavel_Staff.Find(id);
         }
 
         public int UpdateStaff(prilavel_Staff entity)
@@ -291,8 +284,7 @@ namespace BasicData.Concrete
 
         public prilavel_Area RetrieveArea(int id)
         {
-            var entity = _context.prilavel_Area.Find(id);
-            return entity;
+            return _context.prilavel_Area.Find(id);
         }
 
         public int UpdateArea(prilavel_Area entity)
@@ -323,8 +315,7 @@ namespace BasicData.Concrete
 
         public prilavel_UnitType RetrieveUnitType(int id)
         {
-            var entity = _context.prilavel_UnitType.Find(id);
-            return entity;
+            return _context.prilavel_UnitType.Find(id);
         }
 
         public int UpdateUnitType(prilavel_UnitType entity)
@@ -355,8 +346,7 @@ namespace BasicData.Concrete
 
         public prilavel_SupplierAndCustomer RetrieveSupplierAndCustomer(int id)
         {
-            var entity = _context.prilavel_SupplierAndCustomer.Find(id);
-            return entity;
+            return _context.prilavel_SupplierAndCustomer.Find(id);
         }
 
         public int UpdateSupplierAndCustomer(prilavel_SupplierAndCustomer entity)
@@ -387,8 +377,7 @@ namespace BasicData.Concrete
 
         public prilavel_PaymentMode RetrievePaymentMode(int id)
         {
-            var entity = _context.prilavel_PaymentMode.Find(id);
-            return entity;
+            return _context.prilavel_PaymentMode.Find(id);
         }
 
         public int UpdatePaymentMode(prilavel_PaymentMode entity)
@@ -419,8 +408,7 @@ namespace BasicData.Concrete
 
         public prilavel_PaymentTerm RetrievePaymentTerm(int id)
         {
-            var entity = _context.prilavel_PaymentTerm.Find(id);
-            return entity;
+            return _context.prilavel_PaymentTerm.Find(id);
         }
 
         public int UpdatePaymentTerm(prilavel_PaymentTerm entity)
@@ -451,8 +439,7 @@ namespace BasicData.Concrete
 
         public prilavel_FixedAssetsType RetrieveFixedAssetsType(int id)
         {
-            var entity = _context.prilavel_FixedAssetsType.Find(id);
-            return entity;
+            return _context.prilavel_FixedAssetsType.Find(id);
         }
 
         public int UpdateFixedAssetsType(prilavel_FixedAssetsType entity)
@@ -483,8 +470,7 @@ namespace BasicData.Concrete
 
         public prilavel_FixedAssetsMode RetrieveFixedAssetsMode(int id)
         {
-            var entity = _context.prilavel_FixedAssetsMode.Find(id);
-            return entity;
+            return _context.prilavel_FixedAssetsMode.Find(id);
         }
 
         public int UpdateFixedAssetsMode(prilavel_FixedAssetsMode entity)

@@ -30,8 +30,7 @@ namespace BasicData.Concrete
 
         public prilavel_Bill RetrieveBill(int id)
         {
-            var entity = _context.prilavel_Bill.Find(id);
-            return entity;
+            return _context.prilavel_Bill.Find(id);
         }
 
         public int UpdateBill(prilavel_Bill entity)
@@ -120,8 +119,7 @@ namespace BasicData.Concrete
         /// </summary>
         public int BatchDeleteBillDetailed(int id)
         {
-            var sql = "delete from prilavel_BillDetailed where BillId = @p0";
-            return _context.Database.ExecuteSqlCommand(sql, id);
+            return _context.Database.ExecuteSqlCommand("delete from prilavel_BillDetailed where BillId = @p0", id);
         }
         #endregion
 

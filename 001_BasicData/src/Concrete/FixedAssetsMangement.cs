@@ -38,8 +38,7 @@ namespace BasicData.Concrete
         /// </summary>
         public prilavel_FixedAssets RetrieveFixedAssets(int id)
         {
-            var entity = _context.prilavel_FixedAssets.Find(id);
-            return entity;
+            return _context.prilavel_FixedAssets.Find(id);
         }
 
         /// <summary>

@@ -41,8 +41,7 @@ namespace BasicData.Concrete
         /// </summary>
         public prilavel_Voucher RetrieveVoucher(int id)
         {
-            var entity = _context.prilavel_Voucher.Find(id);
-            return entity;
+            return _context.prilavel_Voucher.Find(id);
         }
 
         /// <summary>
@@ -62,8 +61,7 @@ namespace BasicData.Concrete
 
             _context.Set<prilavel_Voucher>().Attach(entity);
             _context.Entry(entity).Property(field).IsModified = true;
-            var result = _context.SaveChanges();
-            return result;
+            return _context.SaveChanges();
         }
 
         /// <summary>
@@ -195,8 +193,7 @@ namespace BasicData.Concrete
         /// </summary>
         public prilavel_Fiscal RetrieveFiscal(int id)
         {
-            var entity = _context.prilavel_Fiscal.Find(id);
-            return entity;
+            return _context.prilavel_Fiscal.Find(id);
         }
 
         /// <summary>

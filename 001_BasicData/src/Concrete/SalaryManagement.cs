@@ -34,8 +34,7 @@ namespace BasicData.Concrete
 
         public prilavel_Wage RetrieveWage(int id)
         {
-            var entity = _context.prilavel_Wage.Find(id);
-            return entity;
+            return _context.prilavel_Wage.Find(id);
         }
 
         /// <summary>
@@ -74,8 +73,7 @@ namespace BasicData.Concrete
 
         public prilavel_WageProject RetrieveWageProject(int id)
         {
-            var entity = _context.prilavel_WageProject.Find(id);
-            return entity;
+            return _context.prilavel_WageProject.Find(id);
         }
 
         /// <summary>
@@ -114,8 +112,7 @@ namespace BasicData.Concrete
 
         public prilavel_Formula RetrieveFormula(int id)
         {
-            var entity = _context.prilavel_Formula.Find(id);
-            return entity;
+            return _context.prilavel_Formula.Find(id);
         }
 
         /// <summary>

@@ -171,8 +171,7 @@ namespace BasicData.Concrete
 
         public prilavel_AccountingBooks RetrieveAccountingBooks(int id)
         {
-            var entity = _context.prilavel_AccountingBooks.Find(id);
-            return entity;
+            return _context.prilavel_AccountingBooks.Find(id);
         }
 
         public int UpdateAccountingBooks(prilavel_AccountingBooks entity)
@@ -201,8 +200,7 @@ namespace BasicData.Concrete
 
         public prilavel_Bank RetrieveBank(int id)
         {
-            var entity = _context.prilavel_Bank.Find(id);
-            return entity;
+            return _context.prilavel_Bank.Find(id);
         }
 
         public int UpdateBank(prilavel_Bank entity)
@@ -237,8 +235,7 @@ namespace BasicData.Concrete
 
         public prilavel_Operator RetrieveOperator(int id)
         {
-            var entity = _context.prilavel_Operator.Find(id);
-            return entity;
+            return _context.prilavel_Operator.Find(id);
         }
 
         public int UpdateOperator(prilavel_Operator entity)
