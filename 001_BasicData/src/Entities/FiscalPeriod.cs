@@ -1,8 +1,3 @@
-#region
-
-
-#endregion
-
 namespace BasicData.Entities
 {
     /// <summary>
