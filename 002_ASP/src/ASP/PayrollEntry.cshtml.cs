@@ -93,7 +93,7 @@ namespace ASP
             WriteAttribute("src", Tuple.Create(" src=\"", 395), Tuple.Create("\"", 420)
             
             #line 15 "..\..\Views\SalaryManagement\PayrollEntry.cshtml"
-, Tuple.Create(Tuple.Create("", 401), Tuple.Create<System.Object, System.Int32>(Href("~/Scripts/talratro.js")
+, Tuple.Create(Tuple.Create("", 401), Tuple.Create<System.Object, System.Int32>(Href("~/Scripts/wan.js")
             
             #line default
             #line hidden

@@ -136,7 +136,7 @@ this.WriteAttribute("href", Tuple.Create(" href=\"", 480), Tuple.Create("\"", 50
             
             #line 15 "..\..\Views\SalaryManagement\WageModel.cshtml"
 this.WriteAttribute("src", Tuple.Create(" src=\"", 538), Tuple.Create("\"", 563)
-            , Tuple.Create(Tuple.Create("", 544), Tuple.Create<System.Object, System.Int32>(this.Href("~/Scripts/talratro.js")
+            , Tuple.Create(Tuple.Create("", 544), Tuple.Create<System.Object, System.Int32>(this.Href("~/Scripts/win.js")
             , 544), false)
 );
             

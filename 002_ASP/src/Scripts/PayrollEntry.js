@@ -1,7 +1,7 @@
 // 工资录入：选择工资表后，表格 dgFqs 每列一个工资项目、每行一个职员（其 cNNN 值）；
 // 编辑一行后按公式（prolist：账套的公式，按计算项目 Item 的次序）重算公式项目；保存提交 hidRows。
 // 公式窗口用 wan.js（openForm(win, url)、editForm(win, url)、removeit(url)），保存用 win.js 的 submitForm。
-document.write('<script src="/Scripts/wan.js"><\/script><script src="/Scripts/win.js"><\/script>');
+document.write('<script src="/Scripts/win.js"><\/script>');
 
 var formulas = JSON.parse(prolist), columns = [], editIndex = -1;
 

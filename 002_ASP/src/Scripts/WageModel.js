@@ -1,7 +1,7 @@
 // 工资表向导（7 步）：工资管理页对话框的 上一步/下一步/完成 调用本页的 prev()/next()/submitForm()。
 // 列表与表单窗口用 wan.js（onClickRow、openForm(win, url)、editForm(win, url)、removeit(url)），
 // 完成用 win.js 的 submitForm（提交 #ff 到本页地址，成功后 parent.reload()、parent.cancelForm()）。
-document.write('<script src="/Scripts/wan.js"><\/script><script src="/Scripts/win.js"><\/script>');
+document.write('<script src="/Scripts/wan.js"><\/script>');
 
 var step = 1;
 var seniority = ['Year(发放日期) - Year(入职日期) + 1',
