@@ -44,8 +44,7 @@ namespace ASP
             
             WriteLiteral("    ");
 
-            Write(Styles.Render(new string[] {
-    "~/Scripts/themes/default/easyui"}));
+            Write(Styles.Render("~/Scripts/themes/default/easyui"));
 
             
             // jQuery has to load before the EasyUI script, and the language file and page scripts
